@@ -38,7 +38,7 @@ namespace MercuryUI.Tests
             return (TextBox)fields.Controls["serialNumberPart" + number];
         }
 
-        private static object Call(Control control, string method, params object[] args)
+        internal static object Call(Control control, string method, params object[] args)
         {
             return control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, args);
         }
