@@ -11,22 +11,22 @@ namespace Transitions
 {
     public class TransitionType_EaseInEaseOut
     {
-        private readonly int m_iTransitionTime;
+        private readonly int milliseconds;
 
-        public TransitionType_EaseInEaseOut(int iTransitionTime)
+        public TransitionType_EaseInEaseOut(int milliseconds)
         {
-            m_iTransitionTime = iTransitionTime;
+            this.milliseconds = milliseconds;
         }
 
         /// <summary>
         /// The share of the way from start to destination after the given time: quadratic
         /// acceleration over the first half, deceleration over the second.
         /// </summary>
-        internal double getPercentage(long iElapsedTime, out bool bCompleted)
+        internal double Progress(long elapsedMilliseconds, out bool completed)
         {
-            double t = (double)iElapsedTime / m_iTransitionTime;
-            bCompleted = t >= 1.0;
-            if (bCompleted)
+            double t = (double)elapsedMilliseconds / milliseconds;
+            completed = t >= 1.0;
+            if (completed)
             {
                 return 1.0;
             }
@@ -45,58 +45,57 @@ namespace Transitions
         /// </summary>
         public event EventHandler<Args> TransitionCompletedEvent;
 
-        private class TransitionedProperty
+        private class MovingProperty
         {
             public object Target;
             public PropertyInfo Property;
-            public int StartValue;
-            public int DestinationValue;
+            public int Start;
+            public int Destination;
         }
 
-        private readonly TransitionType_EaseInEaseOut m_TransitionType;
-        private readonly List<TransitionedProperty> m_Properties = new List<TransitionedProperty>();
-        private readonly Stopwatch m_Stopwatch = new Stopwatch();
-        private Timer m_Timer;
+        private readonly TransitionType_EaseInEaseOut type;
+        private readonly List<MovingProperty> properties = new List<MovingProperty>();
+        private readonly Stopwatch stopwatch = new Stopwatch();
+        private Timer timer;
 
-        public Transition(TransitionType_EaseInEaseOut transitionType)
+        public Transition(TransitionType_EaseInEaseOut type)
         {
-            m_TransitionType = transitionType;
+            this.type = type;
         }
 
-        public void add(object target, string strPropertyName, object destinationValue)
+        public void add(object target, string propertyName, object destination)
         {
-            m_Properties.Add(new TransitionedProperty
+            properties.Add(new MovingProperty
             {
                 Target = target,
-                Property = target.GetType().GetProperty(strPropertyName),
-                DestinationValue = (int)destinationValue
+                Property = target.GetType().GetProperty(propertyName),
+                Destination = (int)destination
             });
         }
 
         public void run()
         {
-            foreach (TransitionedProperty p in m_Properties)
+            foreach (MovingProperty p in properties)
             {
-                p.StartValue = (int)p.Property.GetValue(p.Target, null);
+                p.Start = (int)p.Property.GetValue(p.Target, null);
             }
-            m_Timer = new Timer { Interval = 15 };
-            m_Timer.Tick += onTick;
-            m_Stopwatch.Start();
-            m_Timer.Start();
+            timer = new Timer { Interval = 15 };
+            timer.Tick += timer_Tick;
+            stopwatch.Start();
+            timer.Start();
         }
 
-        private void onTick(object sender, EventArgs e)
+        private void timer_Tick(object sender, EventArgs e)
         {
-            bool bCompleted;
-            double dPercentage = m_TransitionType.getPercentage(m_Stopwatch.ElapsedMilliseconds, out bCompleted);
-            foreach (TransitionedProperty p in m_Properties)
+            bool completed;
+            double progress = type.Progress(stopwatch.ElapsedMilliseconds, out completed);
+            foreach (MovingProperty p in properties)
             {
-                int iValue = p.StartValue + (int)Math.Round((p.DestinationValue - p.StartValue) * dPercentage);
-                p.Property.SetValue(p.Target, iValue, null);
+                p.Property.SetValue(p.Target, p.Start + (int)Math.Round((p.Destination - p.Start) * progress), null);
             }
-            if (bCompleted)
+            if (completed)
             {
-                m_Timer.Dispose();
+                timer.Dispose();
                 TransitionCompletedEvent?.Invoke(this, new Args());
             }
         }
