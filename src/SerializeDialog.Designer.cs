@@ -38,17 +38,17 @@ namespace MercuryUI
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.upgradeSerialNumberFields = new MercuryUI.SerialNumberFields();
             this.serialNumberFields = new MercuryUI.SerialNumberFields();
-            System.Windows.Forms.Label temp_serialLabel;
+            System.Windows.Forms.Label serialNumberLabel;
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SerializeDialog));
-            temp_serialLabel = new System.Windows.Forms.Label();
+            serialNumberLabel = new System.Windows.Forms.Label();
             this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
             // 
             // label1
             // 
-            resources.ApplyResources(temp_serialLabel, "label1");
-            temp_serialLabel.BackColor = System.Drawing.Color.Transparent;
-            temp_serialLabel.Name = "label1";
+            resources.ApplyResources(serialNumberLabel, "label1");
+            serialNumberLabel.BackColor = System.Drawing.Color.Transparent;
+            serialNumberLabel.Name = "label1";
             // 
             // infoLabel
             // 
@@ -136,7 +136,7 @@ namespace MercuryUI
             this.Controls.Add(this.serialNumberFields);
             this.Controls.Add(this.upgradeableProductsLabel);
             this.Controls.Add(this.upgradeSerialNumberLabel);
-            this.Controls.Add(temp_serialLabel);
+            this.Controls.Add(serialNumberLabel);
             this.Controls.Add(this.infoLabel);
             this.Controls.Add(this.tableLayoutPanel1);
             this.DoubleBuffered = true;
