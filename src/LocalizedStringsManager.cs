@@ -7,9 +7,8 @@ namespace MercuryUI
     {
         public static string GetString(string key)
         {
-            Thread currentThread = Thread.CurrentThread;
             // A missing resource yields the key itself, so the result is never null.
-            string result = MercuryResources.ResourceManager.GetString(key, currentThread.CurrentUICulture) ?? key;
+            string result = MercuryResources.ResourceManager.GetString(key, Thread.CurrentThread.CurrentUICulture) ?? key;
             // Turns the two-character sequence backslash-n stored in resources into a real line
             // break.
             return result.Replace("\\n", "\n");
